@@ -1,0 +1,6 @@
+namespace ACTOSNEGAR
+{
+    public class ACTOS : System.Activities.Activity
+    {
+    }
+}

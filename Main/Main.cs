@@ -1,0 +1,6 @@
+namespace ACTOSNEGAR
+{
+    public class Main : System.Activities.Activity
+    {
+    }
+}
